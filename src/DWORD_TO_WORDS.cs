@@ -14,6 +14,7 @@ public class DWORD_TO_WORDS {
     public DWORD_TO_WORDS() {
         __CONST_WORD_0 = 0;
         __CONST_DWORD_0 = 0u;
+        __CONST_DWORD_16 = 16u;
     }
     public void __coldstart() {
         IN = __CONST_DWORD_0;
