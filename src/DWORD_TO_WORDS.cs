@@ -24,8 +24,8 @@ public class DWORD_TO_WORDS {
     public void __DWORD_TO_WORDS() {
         // Casting to ushort keeps the low 16 bits, e.g. IN 0x12345678 gives 0x5678.
         OUT_0 = (ushort)IN;
-        // With a shift of 16, the ushort cast drops the sign bits from the int shift, so
+        // Shifting right by 16 keeps the high 16 bits, so
         // 0x12345678 gives 0x1234.
-        OUT_1 = (ushort)((int)IN >> (int)__CONST_DWORD_16);
+        OUT_1 = (ushort)(IN >> (int)__CONST_DWORD_16);
     }
 }
